@@ -18,13 +18,33 @@ public static class OyunSahnesi
 		tork.lst_curve_araba_2 = TorkEgrileri (2);
 		tork.lst_curve_araba_3 = TorkEgrileri (3);
 
-		GameObject arayuz = Nesne ("Arayuz", etiket: "Arayuz");
+		//Dokunmatik kontroller; sağ ve sol, gaz ve fren birbirinin kardeşi. Arayuz'dan önce
+		//konur ki ilk karede HUD oyunu başlatmadan önce güncellensinler.
+		GameObject ui = Nesne ("UI Root");
+		GameObject butonlar = Nesne ("panel_ArabaKontrol_Butonlar", ui, false);
+		Kardes (Buton ("Buton_Sola", butonlar, Kod_TekrarliButon.ButonGorevi.Araba_Sola), Buton ("Buton_Saga", butonlar, Kod_TekrarliButon.ButonGorevi.Araba_Saga));
+		Buton ("Buton_ElFreni", butonlar, Kod_TekrarliButon.ButonGorevi.elFreni);
+		GameObject direksiyonPaneli = Nesne ("panel_ArabaKontrol_Direksiyon", ui, false);
+		UISprite direksiyon = Resim ("Direksiyon", direksiyonPaneli, "direksiyon");
+		direksiyon.transform.position = new Vector3 (100, 100, 0);
+		direksiyon.gameObject.AddComponent<Kod_Direksiyon> ().fareIleKullaniliyorMu = true;
+		GameObject gaz = Nesne ("panel_Gaz_Butonu", ui, false), fren = Nesne ("panel_Fren_Butonu", ui), nitro = Nesne ("panel_Nitro", ui);
+		Kardes (Buton ("Buton_Gaz", gaz, Kod_TekrarliButon.ButonGorevi.Araba_Gaz), Buton ("Buton_Fren", fren, Kod_TekrarliButon.ButonGorevi.Araba_Fren));
+		Buton ("Buton_Nitro", nitro, Kod_TekrarliButon.ButonGorevi.nitro);
+
+		GameObject arayuz = Nesne ("Arayuz", ui, etiket: "Arayuz");
 		arayuz.AddComponent<Kod_Arayuz_Oyunici_Butonlari> ();
 		Kod_Arayuz_Oyunici hud = arayuz.AddComponent<Kod_Arayuz_Oyunici> ();
 		hud.puanCarpani = 100;
 		hud.paraCarpani = 100;
 		hud.kalanSureCarpani = 10;
 		hud.binaGelenBilgiler = new List<string> ();
+		hud.panel_ArabaKontrol_Butonlar = butonlar;
+		hud.panel_ArabaKontrol_Direksiyon = direksiyonPaneli;
+		hud.panel_Gaz_Butonu = gaz;
+		hud.panel_Fren_Butonu = fren;
+		hud.panel_Nitro = nitro;
+		hud.nitroSlider = Kaydirici ("nitroSlider", nitro);
 
 		hud.panel_BinaBilgiAcar = Nesne ("panel_BinaBilgiAcar", arayuz, false);
 		hud.panel_BinaBilgiGoruntule = Nesne ("panel_BinaBilgiGoruntule", arayuz, false);
@@ -32,24 +52,6 @@ public static class OyunSahnesi
 		hud.binaBilgiArkaGovde.transform.localPosition = new Vector3 (800, 0, 0);
 		hud.binaBilgi_baslik = Etiket ("binaBilgi_baslik", hud.binaBilgiArkaGovde);
 		hud.binaBilgi_aciklama = Etiket ("binaBilgi_aciklama", hud.binaBilgiArkaGovde);
-
-		//Dokunmatik kontroller; sağ ve sol, gaz ve fren birbirinin kardeşi
-		hud.panel_ArabaKontrol_Butonlar = Nesne ("panel_ArabaKontrol_Butonlar", arayuz, false);
-		Kod_TekrarliButon sola = Buton ("Buton_Sola", hud.panel_ArabaKontrol_Butonlar, Kod_TekrarliButon.ButonGorevi.Araba_Sola);
-		Kod_TekrarliButon saga = Buton ("Buton_Saga", hud.panel_ArabaKontrol_Butonlar, Kod_TekrarliButon.ButonGorevi.Araba_Saga);
-		Kardes (sola, saga);
-		Buton ("Buton_ElFreni", hud.panel_ArabaKontrol_Butonlar, Kod_TekrarliButon.ButonGorevi.elFreni);
-		hud.panel_ArabaKontrol_Direksiyon = Nesne ("panel_ArabaKontrol_Direksiyon", arayuz, false);
-		UISprite direksiyon = Resim ("Direksiyon", hud.panel_ArabaKontrol_Direksiyon, "direksiyon");
-		direksiyon.transform.position = new Vector3 (100, 100, 0);
-		direksiyon.gameObject.AddComponent<Kod_Direksiyon> ().fareIleKullaniliyorMu = true;
-		hud.panel_Gaz_Butonu = Nesne ("panel_Gaz_Butonu", arayuz, false);
-		hud.panel_Fren_Butonu = Nesne ("panel_Fren_Butonu", arayuz);
-		Kardes (Buton ("Buton_Gaz", hud.panel_Gaz_Butonu, Kod_TekrarliButon.ButonGorevi.Araba_Gaz),
-			Buton ("Buton_Fren", hud.panel_Fren_Butonu, Kod_TekrarliButon.ButonGorevi.Araba_Fren));
-		hud.panel_Nitro = Nesne ("panel_Nitro", arayuz);
-		hud.nitroSlider = Kaydirici ("nitroSlider", hud.panel_Nitro);
-		Buton ("Buton_Nitro", hud.panel_Nitro, Kod_TekrarliButon.ButonGorevi.nitro);
 		hud.panel_HelikopterKontrol = Nesne ("panel_HelikopterKontrol", arayuz, false);
 		hud.helikopterGazslider = Kaydirici ("sl_HelikopterGaz", hud.panel_HelikopterKontrol);
 		Kaydirici ("sl_HelikopterDikey", hud.panel_HelikopterKontrol, 0, "heliDikey");

@@ -83,8 +83,9 @@ public static class SahneAraclari
 		kod_heli.gucCarpani = 1;
 		kod_heli.doguncaDonusRotasyonum = Quaternion.identity;
 		Rigidbody govde = heli.AddComponent<Rigidbody> ();
+		govde.mass = 10;
 		govde.drag = 2;
-		govde.angularDrag = 2;
+		govde.angularDrag = 0.5f;
 		Nesne ("Center_of_mass", heli);
 		Ekle<Collider> ("Govde", heli);
 		kod_heli.pervaneler = new List<Transform> { Nesne ("Pervane", heli).transform };
