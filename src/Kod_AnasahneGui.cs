@@ -1020,7 +1020,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 							// The label shows the cost of the next step, 500 * 2^(new level - 1);
 							// after buying level 3 it reads -2000, which matches what the next
 							// press charges.
-							lbl_ozArttir_hiz.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger + 1 - 1))).ToString ();
+							lbl_ozArttir_hiz.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger - 1))).ToString ();
 						}
 						kod_SesMerkezi.IstenenSesiCalistir (0);
 					} else {
@@ -1062,7 +1062,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 						if (onceki_degisken == 5) {
 							lbl_ozArttir_guc.text = " ";
 						} else {
-							lbl_ozArttir_guc.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger + 1 - 1))).ToString ();
+							lbl_ozArttir_guc.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger - 1))).ToString ();
 						}
 						kod_SesMerkezi.IstenenSesiCalistir (0);
 					} else {
@@ -1103,7 +1103,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 						if (onceki_degisken == 5) {
 							lbl_ozArttir_donus.text = " ";
 						} else {
-							lbl_ozArttir_donus.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger + 1 - 1))).ToString ();
+							lbl_ozArttir_donus.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger - 1))).ToString ();
 						}
 						kod_SesMerkezi.IstenenSesiCalistir (0);
 					} else {
