@@ -641,6 +641,13 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 	//Araba El freni butonuna basýyoruz
 	public void Buton_ElFreni()
 	{
+		// The count never goes below 0. The handbrake icon is hidden when the last one is used.
+		if(elFreniSayisi > 0)
+		{
+			elFreniSayisi--;
+			if(elFreniSayisi <= 0)
+				spt_elFreniResmi.gameObject.SetActive(false);
+		}
 	}
     //Helikopter ileri butonuna basýyoruz
 	public void Buton_Helikopter_Ileri()
@@ -920,12 +927,22 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 			Camera.main.gameObject.GetComponent<Kod_Kamera>().car = kameraTakipNesnesi.GetChild(kameraKonumNo);
 		}		
 	}
+	//Sayacı baslangic'tan geri saydırıyoruz; bitis'in altına inince oyun biter
 	public void SayacGeri(int baslangic,int bitis)
 	{
+		kalanSure = baslangic;
+		sayacUstSayisi = bitis;
+		sayaciArtiriyorMuyuz = false;
+		sayacAktiflessinMi = true;
 	}
 	
+	//Sayacı baslangic'tan ileri saydırıyoruz; bitis'i geçince oyun biter
 	public void SayacIleri(int baslangic,int bitis)
 	{
+		kalanSure = baslangic;
+		sayacUstSayisi = bitis;
+		sayaciArtiriyorMuyuz = true;
+		sayacAktiflessinMi = true;
 	}
 	//Kalan süreyi artýrma veya azaltma iþlemi için kullandýðýmýz fonksiyon
 	public void SayacsureMiktariDegistir(bool artirilacakMi,float miktar)

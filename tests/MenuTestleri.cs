@@ -6,8 +6,6 @@ using Xunit;
 /// <summary>The menu scene, AnaSahne (JOBS.md 1 to 8).</summary>
 public class MenuTestleri : SahneTesti
 {
-	static bool Acik (string ad) => Dongu.nesneler.Any (g => g.name == ad && g.activeInHierarchy);
-	static string Yazi (string ad) => Bul<UILabel> (ad).text;
 
 	[Fact]
 	public void IlkAcilistaVarsayilanlarYazilirSonrakindeAnaMenuAcilir ()

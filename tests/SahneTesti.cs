@@ -44,6 +44,9 @@ public abstract class SahneTesti : IDisposable
 	protected static T Bul<T> (string ad) =>
 		Dongu.nesneler.First (g => g.name == ad || g.name == ad + "(Clone)").GetComponent<T> ();
 
+	protected static bool Acik (string ad) => Dongu.nesneler.Any (g => g.name == ad && g.activeInHierarchy);
+	protected static string Yazi (string ad) => Bul<UILabel> (ad).text;
+
 	public void Dispose ()
 	{
 		Console.SetOut (eskiCikti);
