@@ -12,6 +12,9 @@ using UnityEngine.SceneManagement;
 
 public static class Oynatici
 {
+	/// <summary>The saved options that the settings' popups and toggles set; nothing else is typed in.</summary>
+	static readonly string[] ayarlar = { "MuzikAyari", "SesAyari", "KontrolTuruAyari", "DilTuruAyari", "HizlanmaTuruAyari" };
+
 	public static void Main ()
 	{
 		Basla ();
@@ -46,7 +49,10 @@ public static class Oynatici
 			case "surukle-bitir": Mesaj (Bul (p[1]), "OnDragEnd"); break;
 			case "kaydir": Bul (p[1]).GetComponent<UISlider> ().value = Sayi (p[2]); break;
 			case "yaz": Bul (p[1]).GetComponent<UILabel> ().text = string.Join (" ", p.Skip (2)); break;
-			case "tercih": PlayerPrefs.SetString (p[1], string.Join (" ", p.Skip (2))); break;
+			case "tercih":
+				if (!ayarlar.Contains (p[1])) throw new ArgumentException ("ayarlarda yok: " + p[1]);
+				PlayerPrefs.SetString (p[1], string.Join (" ", p.Skip (2)));
+				break;
 			case "tus": Input.eksenler[p[1]] = Sayi (p[2]); break;
 			case "egim": Input.acceleration = new Vector3 (Sayi (p[1]), 0, 0); break;
 			case "dokun": Temas (p, "OnTriggerEnter"); break;

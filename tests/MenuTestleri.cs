@@ -32,10 +32,9 @@ public class MenuTestleri : SahneTesti
 		Assert.True (Acik ("Panel_SerbestTuruSecim"));
 		Assert.Contains ("Reklam: geçiş reklamı gösterildi", Cikti ());
 
-		PlayerPrefs.SetInt ("ReklamlarKaldirildiMi", 1);
-		PlayerPrefs.SetString ("SecilenOyunTuru", "Kaydirma");
-		PlayerPrefs.SetInt ("OyundanGelindiMi", 1);
-		Oynatici.Basla ();
+		IAPDemo.odendi = true;
+		Oyna ("tikla Buton_Market_TumBolumleriAc", "tikla Yaris_Tipi_Secildi", "tikla Buton_OyunNo 1 Kaydirma 0 0 1.0 0 15 0 0 \"\" 2500 0 1 0 0 450 40",
+			"tikla Buton_HaritaBolumTamam", "tikla Buton_AracKilit", "tikla AraciSectimYarisiBaslat", "tikla Buton_AnaSahneyeGit");
 		Assert.True (Acik ("Panel_Harita YarisTuru Secim"));
 		Assert.DoesNotContain ("Reklam", Cikti ());
 	}

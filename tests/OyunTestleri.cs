@@ -178,7 +178,8 @@ public class OyunTestleri : SahneTesti
 	[Fact]
 	public void TurAtmaIlkBitirenleBiterSonucSirayaGoreVeIkiKat ()
 	{
-		PlayerPrefs.SetInt ("2xSatinAlindiMi", 1);
+		IAPDemo.odendi = true;
+		Oyna ("tikla Buton_Market_2X_Satisi");
 		Yaris ("1 TurAtma 1 2 1.0 0 0 0 0 \"\" 3000 3 2 0 0 450 0");
 		Oyna ("bekle 6.5", "dokun CheckPoint_1", "dokun CheckPoint_3", "bekle 0.1");
 		Assert.Equal (50, Oyuncu.arabaPuani);
