@@ -111,7 +111,7 @@ public static class Oynatici
 		Mesaj (hedef, yontem, arac.GetComponentInChildren<Collider> ());
 	}
 
-	/// <summary>The screen: scene, active panels, labels, sprites, sliders, bodies, camera, music, time and the state of the tagged objects.</summary>
+	/// <summary>The screen: scene, active panels, labels, sprites, sliders, textures, bodies, cameras, music, time and the state of the tagged objects.</summary>
 	static void Goster ()
 	{
 		CultureInfo k = CultureInfo.InvariantCulture;
@@ -121,6 +121,8 @@ public static class Oynatici
 		foreach (UILabel l in Dongu.Bilesenler<UILabel> ().Where (l => l.text.Trim () != "")) Console.WriteLine ("etiket " + l.name + ": " + l.text);
 		foreach (UISprite s in Dongu.Bilesenler<UISprite> ()) Console.WriteLine ("resim " + s.name + ": " + s.spriteName);
 		foreach (UISlider s in Dongu.Bilesenler<UISlider> ()) Console.WriteLine ("kaydirici " + s.name + ": " + s.value.ToString ("0.00", k));
+		foreach (Renderer r in Dongu.Bilesenler<Renderer> ().Where (r => r.sharedMaterial))
+			Console.WriteLine ("doku " + r.name + " (" + r.sharedMaterial.name + "): kayma " + r.sharedMaterial.mainTextureOffset.x.ToString ("0.0", k));
 		foreach (Rigidbody r in Dongu.Bilesenler<Rigidbody> ())
 			Console.WriteLine ("govde " + r.name + " (" + r.tag + "): konum " + r.transform.position + " yon " + r.transform.eulerAngles.y.ToString ("0", k) + " hiz " + r.velocity.magnitude.ToString ("0.0", k));
 		foreach (Camera c in Dongu.Bilesenler<Camera> ())

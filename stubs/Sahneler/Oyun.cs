@@ -99,6 +99,7 @@ public static class OyunSahnesi
 		hud.lbl_puan = Etiket ("lbl_puan", hud.panel_BittiPuanlama);
 		hud.lbl_para = Etiket ("lbl_para", hud.panel_BittiPuanlama);
 		hud.kazanmaKonfetisi = Ekle<Kod_SureliYokEtme> ("KazanmaKonfetisi", aktif: false).gameObject;
+		hud.kazanmaKonfetisi.AddComponent<Renderer> ().material = new Material { name = "konfeti" };
 
 		SesMerkezi (false);
 		Ekle<Kod_BinaBilgi> ("BinaBilgi", etiket: "BinaBilgi").bilgiListesi = new List<string> ();
