@@ -63,11 +63,7 @@ namespace UnityEngine
 
 		static void SahneyiYukle (int no)
 		{
-			foreach (GameObject g in nesneler) {
-				g.yokEdildi = true;
-				foreach (Component c in g.bilesenler) c.yokEdildi = true;
-			}
-			nesneler.Clear ();
+			foreach (GameObject g in nesneler.ToArray ()) Isaretle (g);
 			esYordamlar.Clear ();
 			yokEdilecekler.Clear ();
 			SceneManager.aktif = no;
