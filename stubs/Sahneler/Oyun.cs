@@ -106,9 +106,9 @@ public static class OyunSahnesi
 		GameObject kamera = Nesne ("Main Camera", etiket: "MainCamera");
 		kamera.AddComponent<Camera> ();
 		kamera.AddComponent<CameraControl> ();
+		kamera.AddComponent<Kod_Kamera> ();
 		kamera.AddComponent<OrbitCamera> ().enabled = false;
 		kamera.AddComponent<LegacyRadarArrows> ();
-		kamera.AddComponent<Kod_Kamera> ();
 
 		//Dünya
 		for (int i = 1; i <= 4; i++) Ekle<Kod_DogmaNoktasi> ("DogmaNoktasi_" + i).transform.position = new Vector3 (5 * i, 0, 0);
