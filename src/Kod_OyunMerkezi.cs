@@ -110,7 +110,7 @@ public class Kod_OyunMerkezi : MonoBehaviour {
 			foreach (Transform araba in olusturulanTumArabalarListesi) {
 				VehicleParent kod_araba = araba.GetComponent<VehicleParent> ();
 				if (kod_araba.gecilenLapSayisi >= Mathf.Max (1, oyunLapSayisi)) {
-					OyunBitirilsin (!kod_araba.yapayArabaMiBu, 0, kod_araba.arabaIsmi);
+					OyunBitirilsin (!kod_araba.yapayArabaMiBu, kod_araba.yapayArabaMiBu ? 2 : 0, kod_araba.arabaIsmi);
 					break;
 				}
 			}

@@ -134,15 +134,16 @@ public class OyunTestleri : SahneTesti
 		Oyna ("dokun Bina_3", "bekle 0.1");
 		Assert.True (Acik ("panel_BinaBilgiAcar"));
 
-		Oyna ("tikla Buton_BinaBilgiAc");
+		Oyna ("tikla Buton_BinaBilgiAc", "bekle 1");
 		Assert.Equal ("Bursa Yeşil Türbe", Yazi ("binaBilgi_baslik"));
 		Assert.StartsWith ("Bursa'nın sembolü", Yazi ("binaBilgi_aciklama"));
 		Assert.Equal (Kod_OyunMerkezi.OyunDurumu.BinaOkunuyor, Merkez.oyunDurumu);
 		Assert.True (Camera.main.GetComponent<OrbitCamera> ().enabled);
-		Assert.Same (Bul<Transform> ("Bina_3"), Camera.main.GetComponent<OrbitCamera> ().target);
+		Assert.Equal (Camera.main.GetComponent<OrbitCamera> ().distance, Vector3.Distance (Camera.main.transform.position, Bul<Transform> ("Bina_3").position), 3);
 		Assert.False (Acik ("panel_HelikopterKontrol"));
 
-		Oyna ("tikla Buton_BinaBilgiGeriye", "bekle 0.4");
+		Oyna ("tikla Buton_BinaBilgiGeriye", "bekle 1");
+		Assert.InRange (Vector3.Distance (Camera.main.transform.position, GameObject.FindGameObjectWithTag ("oyuncu").transform.position), 0, 12);
 		Assert.False (Acik ("panel_BinaBilgiGoruntule"));
 		Assert.True (Acik ("panel_HelikopterKontrol"));
 		Assert.Equal (Kod_OyunMerkezi.OyunDurumu.Oynaniyor, Merkez.oyunDurumu);
@@ -212,11 +213,16 @@ public class OyunTestleri : SahneTesti
 	public void RakipOnceBitirinceKaybedilirOdulSirayaBolunur ()
 	{
 		Yaris ("1 TurAtma 1 2 1.0 0 0 0 0 \"\" 3000 3 1 0 0 450 0");
-		Oyna ("bekle 6.5", "dokun CheckPoint_1", "dokun CheckPoint_1 Sahin", "dokun CheckPoint_2 Sahin", "dokun CheckPoint_3 Sahin", "bekle 0.2");
+		Oyna ("bekle 6.5", "dokun CheckPoint_1");
+		Cikti ();
+		Oyna ("dokun CheckPoint_1 Sahin", "dokun CheckPoint_2 Sahin", "dokun CheckPoint_3 Sahin", "bekle 0.2");
 
 		Assert.False (Merkez.oyunuKazandikMi);
 		Assert.Equal (2, Merkez.oyuncuKacinciSirada);
 		Assert.Equal ("Kaybettin!", Yazi ("lbl_SonucYazi"));
+		string sesler = Cikti ();
+		Assert.Contains ("Ses: genel_2", sesler);
+		Assert.DoesNotContain ("Ses: genel_0", sesler);
 		Assert.Equal ("Sahin", Yazi ("lbl_siralama_1"));
 		Assert.Equal ("Serce", Yazi ("lbl_siralama_2"));
 		Assert.Equal ("150", Yazi ("lbl_puan"));
