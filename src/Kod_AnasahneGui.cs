@@ -1382,13 +1382,13 @@ public class Kod_AnasahneGui : MonoBehaviour {
 					helikopterleYarisilabilirMi = true;
 					NGUITools.SetActive (spt_buton_aracKilit.gameObject, false);
 
-					spt_buton_basGaza.gameObject.GetComponent<UIButton> ().hoverSprite = "basgaza_aktif 1";
+					spt_buton_basGaza.gameObject.GetComponent<UIButton> ().normalSprite = "basgaza_aktif 1";
 					spt_buton_basGaza.spriteName = "basgaza_aktif 1";
 				} else {
 					lbl_aracFiyati_aracSecim.text = kod_Helikopter.helikopterFiyati.ToString ();
 					helikopterleYarisilabilirMi = false;
 
-					spt_buton_basGaza.gameObject.GetComponent<UIButton> ().hoverSprite = "basgaza_pasif 1";
+					spt_buton_basGaza.gameObject.GetComponent<UIButton> ().normalSprite = "basgaza_pasif 1";
 					spt_buton_basGaza.spriteName = "basgaza_pasif 1";
 					NGUITools.SetActive (spt_buton_aracKilit.gameObject, true);
 				}

@@ -700,6 +700,7 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 			
 		}
 		NGUITools.SetActive(panel_BinaBilgiAcar,false);
+		StopCoroutine("BilgiPaneliKapat");
 		NGUITools.SetActive(panel_BinaBilgiGoruntule,true);
 
 		// Only Türkçe, English and Français are handled. With any other language,
@@ -761,10 +762,10 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 		//Bina bilgisi bakýlmasý bittiði için oyunu oynanýyor durumuna tekrar atýyoruz
 		kod_OyunMerkezi.oyunDurumu = Kod_OyunMerkezi.OyunDurumu.Oynaniyor;
 		
-		StopCoroutine(BilgiPaneliKapat());
+		StopCoroutine("BilgiPaneliKapat");
 		// The display panel is turned off only after 0.3 s, the same length as the slide-out
 		// tween, so it disappears once it has moved off-screen.
-		StartCoroutine(BilgiPaneliKapat());
+		StartCoroutine("BilgiPaneliKapat");
 	}
 
 	IEnumerator BilgiPaneliKapat()
@@ -795,8 +796,8 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 		gearbox.Shift(1);
 		gearbox.vitesDegistirilebilirMi = false;
 
-		StopCoroutine(VitesYukseltmeSonucMesaji());
-		StartCoroutine (VitesYukseltmeSonucMesaji());
+		StopCoroutine("VitesYukseltmeSonucMesaji");
+		StartCoroutine ("VitesYukseltmeSonucMesaji");
 	}
 
 	IEnumerator VitesYukseltmeSonucMesaji( )

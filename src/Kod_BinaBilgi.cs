@@ -328,7 +328,7 @@ public class Kod_BinaBilgi : MonoBehaviour {
                 break;
             case 28:
                 bilgiListesi.Add("Pertevniyal High School");
-                bilgiListesi.Add("III Mahmoud's wife and the mother of Abdulaziz she was built by Sultan Pertevniyal. Since 1998 it passed the High School status. He is one of Turkey's oldest educational institution graduated a very famous here.");
+                bilgiListesi.Add("II Mahmoud's wife and the mother of Abdulaziz she was built by Sultan Pertevniyal. Since 1998 it passed the High School status. He is one of Turkey's oldest educational institution graduated a very famous here.");
                 break;
             case 29:
                 bilgiListesi.Add("Süleymaniye Mosque");
@@ -340,7 +340,7 @@ public class Kod_BinaBilgi : MonoBehaviour {
                 break;
             case 31:
                 bilgiListesi.Add("Sultanahmet Mosque");
-                bilgiListesi.Add("Sultan Ahmet Mosque, between the years 1609 - 1616 in the historical peninsula of Istanbul by the Ottoman Sultan Ahmed II, was built by architect Mehmet Aga Sedefkâr. Blue Mosque, because it is decorated with green and white Iznik tiles and the inside of the large dome and semi-dome decorated with blue mainly because Europeans still pen works 'Blue Mosque' is called.");
+                bilgiListesi.Add("Sultan Ahmet Mosque, between the years 1609 - 1616 in the historical peninsula of Istanbul by the Ottoman Sultan Ahmed I, was built by architect Mehmet Aga Sedefkâr. Blue Mosque, because it is decorated with green and white Iznik tiles and the inside of the large dome and semi-dome decorated with blue mainly because Europeans still pen works 'Blue Mosque' is called.");
                 break;
             case 32:
                 bilgiListesi.Add("Malabadi Bridge");

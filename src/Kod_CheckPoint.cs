@@ -19,7 +19,7 @@ public class Kod_CheckPoint : MonoBehaviour {
 	/// </summary>
 	void OnTriggerEnter(Collider nesne){
 		if (kod_OyunMerkezi.oyunDurumu == Kod_OyunMerkezi.OyunDurumu.Oynaniyor) {
-			if (nesne.transform.parent.GetComponent<VehicleParent> () != null) {
+			if (nesne.transform.parent != null && nesne.transform.parent.GetComponent<VehicleParent> () != null) {
 				nesne.transform.parent.GetComponent<VehicleParent> ().CheckPointArttir (checkPointNumarasi, checkPointPuani);
 				// Every mode adds checkpoint score, but only the timed mode adds time and plays
 				// sound 0.

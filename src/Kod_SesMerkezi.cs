@@ -43,7 +43,7 @@ public class Kod_SesMerkezi : MonoBehaviour {
 		}
 		else{ //--yoksa	
 			sesAcikMi = false;
-				if (masterMixer != null) {masterMixer.SetFloat("volume",0f);		}
+				if (masterMixer != null) {masterMixer.SetFloat("volume",-80f);		}
 		}
 	}
 

@@ -62,8 +62,7 @@ public class Kod_TekrarliButon : MonoBehaviour
             {
                 case ButonGorevi.Araba_Gaz:
                     // Throttle ramps by 2 per second. At 60 fps each frame adds about 0.033, so it
-                    // reaches 1 in half a second. Releasing sets the vehicle input to 0 but leaves
-                    // this field unchanged.
+                    // reaches 1 in half a second. Releasing sets the vehicle input and this field to 0.
                     kod_Araba_GercekveYapay.SetAccel(gazTusuDegeri = Mathf.MoveTowards(gazTusuDegeri, 1,Time.deltaTime * 2));
                     break;
                 case ButonGorevi.Araba_Fren:
@@ -94,13 +93,17 @@ public class Kod_TekrarliButon : MonoBehaviour
             switch (butonGorevi)
             {
                 case ButonGorevi.Araba_Gaz:
-                    kod_Araba_GercekveYapay.SetAccel(0);
+                    kod_Araba_GercekveYapay.SetAccel(gazTusuDegeri = 0);
                     break;
                 case ButonGorevi.Araba_Fren:
-                    kod_Araba_GercekveYapay.SetBrake(0);
+                    kod_Araba_GercekveYapay.SetBrake(frenTusuDegeri = 0);
                     kod_Arayuz_Oyunici.freneBasiliyorMu = false;
                     break;
+                case ButonGorevi.Araba_Sola:
+                    donusTusuDegeri = 0;
+                    break;
                 case ButonGorevi.Araba_Saga:
+                    donusTusuDegeri = 0;
                     // Steering is centred only when the sibling turn button isn't held, so it
                     // doesn't cancel the other direction.
                     if (!kod_kardesTekrarliButon.mIsPressed)//eğer kardeşbuton basili değilse
@@ -112,7 +115,7 @@ public class Kod_TekrarliButon : MonoBehaviour
                     kod_Araba_GercekveYapay.SetBoost(false);
                     break;
                 case ButonGorevi.elFreni:
-                    kod_Araba_GercekveYapay.SetEbrake(0);
+                    kod_Araba_GercekveYapay.SetEbrake(elFreniDegeri = 0);
                     break;
                 default:
                     break;

@@ -128,6 +128,8 @@ public static class Oynatici
 		foreach (Camera c in Dongu.Bilesenler<Camera> ())
 			Console.WriteLine ("kamera " + c.name + ": konum " + c.transform.position + " gorus " + c.fieldOfView.ToString ("0", k));
 		foreach (AudioSource a in Dongu.Bilesenler<AudioSource> ()) Console.WriteLine ("muzik: " + (a.isPlaying ? a.clip.name : "yok"));
+		foreach (Kod_SesMerkezi s in Dongu.Bilesenler<Kod_SesMerkezi> ())
+			if (s.masterMixer != null && s.masterMixer.GetFloat ("volume", out float db)) Console.WriteLine ("ses seviyesi: " + db.ToString ("0", k) + " dB");
 		Console.WriteLine ("zaman: " + Time.time.ToString ("0.00", k) + " (hiz " + Time.timeScale.ToString (k) + ")");
 		foreach (MonoBehaviour mb in Dongu.Bilesenler<MonoBehaviour> ().Where (m => m.tag != "Untagged"))
 			foreach (FieldInfo alan in mb.GetType ().GetFields ().Where (a => a.FieldType.IsEnum))

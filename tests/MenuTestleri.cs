@@ -66,6 +66,7 @@ public class MenuTestleri : SahneTesti
 	{
 		Oyna ("tercih MuzikAyari 0", "tikla Buton_MuzikGuncelle", "tercih SesAyari 0", "tikla Buton_SesGuncelle");
 		Assert.False (Bul<AudioSource> ("SesMerkezi").isPlaying);
+		Assert.True (Bul<Kod_SesMerkezi> ("SesMerkezi").masterMixer.GetFloat ("volume", out float seviye) && seviye <= -80);
 		Oyna ("tikla Buton_AyarlariSifirla_PanelAc", "tikla Buton_AyarlariSifirla_Hayir", "tikla Buton_Twitter", "tikla Buton_Facebook");
 		Assert.True (Acik ("Panel_Ayarlar"));
 		string cikti = Cikti ();

@@ -3,6 +3,7 @@
 // empty and named only.
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.Audio;
 
 public static class SahneAraclari
 {
@@ -47,6 +48,7 @@ public static class SahneAraclari
 		nesne.AddComponent<AudioSource> ();
 		Kod_SesMerkezi ses = nesne.AddComponent<Kod_SesMerkezi> ();
 		ses.anaMenudeMiyiz = anaMenudeMiyiz;
+		ses.masterMixer = new AudioMixer { name = "MasterMixer" };
 		ses.sesListesi_arkaPlan = new List<AudioClip> ();
 		ses.sesListesi_Genel = new List<AudioClip> ();
 		for (int i = 0; i < 2; i++) ses.sesListesi_arkaPlan.Add (new AudioClip { name = "arkaPlan_" + i });

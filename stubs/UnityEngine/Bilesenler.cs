@@ -171,6 +171,8 @@ namespace UnityEngine.Audio
 			parametreler[ad] = deger;
 			return true;
 		}
+
+		public bool GetFloat (string ad, out float deger) => parametreler.TryGetValue (ad, out deger);
 	}
 }
 

@@ -135,15 +135,16 @@ namespace UnityEngine
 			Debug.Log ("Hata: " + h.GetType ().Name + ": " + h.Message + " " + yer);
 		}
 
-		internal static Coroutine EsYordamBaslat (MonoBehaviour sahip, IEnumerator adimlar)
+		internal static Coroutine EsYordamBaslat (MonoBehaviour sahip, IEnumerator adimlar, string ad = null)
 		{
-			Coroutine c = new Coroutine { sahip = sahip, adimlar = adimlar };
+			Coroutine c = new Coroutine { sahip = sahip, adimlar = adimlar, ad = ad };
 			esYordamlar.Add (c);
 			Ilerlet (c);
 			return c;
 		}
 
 		internal static void EsYordamDurdur (IEnumerator adimlar) => esYordamlar.RemoveAll (c => ReferenceEquals (c.adimlar, adimlar));
+		internal static void EsYordamDurdur (MonoBehaviour sahip, string ad) => esYordamlar.RemoveAll (c => ReferenceEquals (c.sahip, sahip) && c.ad == ad);
 
 		static void Ilerlet (Coroutine c)
 		{

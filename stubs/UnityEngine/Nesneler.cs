@@ -2,6 +2,7 @@
 // transforms. A destroyed object tests as false and equals null, as in the engine.
 using System.Collections;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -113,12 +114,17 @@ namespace UnityEngine
 		public Coroutine StartCoroutine (IEnumerator adimlar) => Dongu.EsYordamBaslat (this, adimlar);
 		/// <summary>Stops only the coroutine that runs this very enumerator.</summary>
 		public void StopCoroutine (IEnumerator adimlar) => Dongu.EsYordamDurdur (adimlar);
+		public Coroutine StartCoroutine (string yontem) => Dongu.EsYordamBaslat (this,
+			(IEnumerator) GetType ().GetMethod (yontem, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null), yontem);
+		/// <summary>Stops the coroutines that this behaviour started by that method's name.</summary>
+		public void StopCoroutine (string yontem) => Dongu.EsYordamDurdur (this, yontem);
 	}
 
 	public class Coroutine
 	{
 		internal MonoBehaviour sahip;
 		internal IEnumerator adimlar;
+		internal string ad;
 		internal double devamZamani;
 		internal long devamKaresi;
 	}
