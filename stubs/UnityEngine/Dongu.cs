@@ -113,19 +113,26 @@ namespace UnityEngine
 		/// <summary>Calls the method of that name and argument count, if the behaviour has one.</summary>
 		internal static void Mesaj (MonoBehaviour mb, string yontem, params object[] degerler)
 		{
-			var anahtar = (mb.GetType (), yontem, degerler.Length);
-			if (!yontemler.TryGetValue (anahtar, out MethodInfo bulunan)) {
-				for (Type t = mb.GetType (); bulunan == null && t != typeof (MonoBehaviour); t = t.BaseType)
-					bulunan = t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-						.FirstOrDefault (m => m.Name == yontem && m.GetParameters ().Length == degerler.Length);
-				yontemler[anahtar] = bulunan;
-			}
+			MethodInfo bulunan = YontemBul (mb, yontem, degerler.Length);
 			if (bulunan == null) return;
 			try {
 				bulunan.Invoke (mb, degerler);
 			} catch (TargetInvocationException h) {
 				Hata (h.InnerException);
 			}
+		}
+
+		/// <summary>The behaviour's method of that name and argument count, private ones and its base classes' included.</summary>
+		internal static MethodInfo YontemBul (MonoBehaviour mb, string yontem, int sayi)
+		{
+			var anahtar = (mb.GetType (), yontem, sayi);
+			if (!yontemler.TryGetValue (anahtar, out MethodInfo bulunan)) {
+				for (Type t = mb.GetType (); bulunan == null && t != typeof (MonoBehaviour); t = t.BaseType)
+					bulunan = t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+						.FirstOrDefault (m => m.Name == yontem && m.GetParameters ().Length == sayi);
+				yontemler[anahtar] = bulunan;
+			}
+			return bulunan;
 		}
 
 		internal static void Hata (Exception h)

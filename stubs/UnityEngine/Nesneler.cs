@@ -2,7 +2,6 @@
 // transforms. A destroyed object tests as false and equals null, as in the engine.
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -114,8 +113,8 @@ namespace UnityEngine
 		public Coroutine StartCoroutine (IEnumerator adimlar) => Dongu.EsYordamBaslat (this, adimlar);
 		/// <summary>Stops only the coroutine that runs this very enumerator.</summary>
 		public void StopCoroutine (IEnumerator adimlar) => Dongu.EsYordamDurdur (adimlar);
-		public Coroutine StartCoroutine (string yontem) => Dongu.EsYordamBaslat (this,
-			(IEnumerator) GetType ().GetMethod (yontem, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null), yontem);
+		public Coroutine StartCoroutine (string yontem) =>
+			Dongu.EsYordamBaslat (this, (IEnumerator) Dongu.YontemBul (this, yontem, 0).Invoke (this, null), yontem);
 		/// <summary>Stops the coroutines that this behaviour started by that method's name.</summary>
 		public void StopCoroutine (string yontem) => Dongu.EsYordamDurdur (this, yontem);
 	}
