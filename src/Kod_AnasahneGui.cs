@@ -870,7 +870,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 					// the race scene can read which vehicle was picked.
 					PlayerPrefs.SetInt ("arabaSecimEkraniAktifMi", 0);
 					PlayerPrefs.SetInt ("SecilenAracNumarasi", ekrandakiAracinIndeksi);
-					aracSabitlemeNoktasi.gameObject.SetActive (false);
+					aracSabitlemeNoktasi.SetActive (false);
 
 				//oyun tanýtým
 				OyunAciklamaAyarla();
@@ -892,7 +892,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 				
 					PlayerPrefs.SetInt ("arabaSecimEkraniAktifMi", 0);
 					PlayerPrefs.SetInt ("SecilenAracNumarasi", ekrandakiAracinIndeksi);
-					aracSabitlemeNoktasi.gameObject.SetActive (false);
+					aracSabitlemeNoktasi.SetActive (false);
 
 				//oyun tanýtým
 
@@ -985,12 +985,12 @@ public class Kod_AnasahneGui : MonoBehaviour {
 			int yukseltilecekDeger = 1;
 
 			string aracIsmi = ekrandakiArac.GetComponent<VehicleParent> ().arabaIsmi;
-			int onceki_degisken = PlayerPrefs.GetInt ("ozellik_hiz_" + aracIsmi, yukseltilecekDeger);
+			int oncekiSeviye = PlayerPrefs.GetInt ("ozellik_hiz_" + aracIsmi, yukseltilecekDeger);
 
 			// Levels run from 1 (the default when nothing is stored) to 6; a press is accepted
 			// only while the stored level is 5 or less, so 6 is the cap and the slider then reads
 			// 6/6.
-			if (onceki_degisken <= 5) {
+			if (oncekiSeviye <= 5) {
 				// Upgrading needs the car to be owned, either bought one by one under "AlindiMi_"
 				// plus its name or unlocked by the all-cars purchase.
 				if (PlayerPrefs.GetInt ("TumArabalarSatinAlindiMi", 0) == 1 || PlayerPrefs.GetInt ("AlindiMi_" + aracIsmi, 0) == 1) {
@@ -998,23 +998,23 @@ public class Kod_AnasahneGui : MonoBehaviour {
 
 					// Upgrade price doubles per level from 500: level 1→2 costs 500, 2→3 costs
 					// 1000, up to 5→6 costs 8000.
-					int fiyat = (int)(500f * Mathf.Pow (2, (onceki_degisken - 1)));
-					int miktarPara2 = PlayerPrefs.GetInt ("Miktar_Para");
+					int fiyat = (int)(500f * Mathf.Pow (2, (oncekiSeviye - 1)));
+					int miktarPara = PlayerPrefs.GetInt ("Miktar_Para");
 					// Money is taken out only when it covers the price, so the stored balance
 					// never goes below zero from an upgrade.
-					if (fiyat <= miktarPara2) {
+					if (fiyat <= miktarPara) {
 
-						PlayerPrefs.SetInt ("Miktar_Para", miktarPara2 - fiyat);
-						lbl_paraMiktari_aracSecim.text = (miktarPara2 - fiyat).ToString ();
+						PlayerPrefs.SetInt ("Miktar_Para", miktarPara - fiyat);
+						lbl_paraMiktari_aracSecim.text = (miktarPara - fiyat).ToString ();
 
-						yukseltilecekDeger = onceki_degisken + 1;
+						yukseltilecekDeger = oncekiSeviye + 1;
 
 						PlayerPrefs.SetInt ("ozellik_hiz_" + aracIsmi, yukseltilecekDeger);
-						sld_arac_hiz.value = (float)yukseltilecekDeger / 6f;
+						sld_arac_hiz.value = yukseltilecekDeger / 6f;
 
 						// Reaching level 6 leaves nothing more to buy, so the price label is
 						// blanked instead of showing a cost.
-						if (onceki_degisken == 5) {
+						if (oncekiSeviye == 5) {
 							lbl_ozArttir_hiz.text = " ";
 						} else {
 							// The label shows the cost of the next step, 500 * 2^(new level - 1);
@@ -1041,25 +1041,25 @@ public class Kod_AnasahneGui : MonoBehaviour {
 			int yukseltilecekDeger = 1;
 
 			string aracIsmi = ekrandakiArac.GetComponent<VehicleParent> ().arabaIsmi;
-			int onceki_degisken = PlayerPrefs.GetInt ("ozellik_guc_" + aracIsmi, yukseltilecekDeger);
+			int oncekiSeviye = PlayerPrefs.GetInt ("ozellik_guc_" + aracIsmi, yukseltilecekDeger);
 
-			if (onceki_degisken <= 5) {
+			if (oncekiSeviye <= 5) {
 				if (PlayerPrefs.GetInt ("TumArabalarSatinAlindiMi", 0) == 1 || PlayerPrefs.GetInt ("AlindiMi_" + aracIsmi, 0) == 1) {
 
 
-					int fiyat = (int)(500f * Mathf.Pow (2, (onceki_degisken - 1)));
-					int miktarPara2 = PlayerPrefs.GetInt ("Miktar_Para");
-					if (fiyat <= miktarPara2) {
+					int fiyat = (int)(500f * Mathf.Pow (2, (oncekiSeviye - 1)));
+					int miktarPara = PlayerPrefs.GetInt ("Miktar_Para");
+					if (fiyat <= miktarPara) {
 
-						PlayerPrefs.SetInt ("Miktar_Para", miktarPara2 - fiyat);
-						lbl_paraMiktari_aracSecim.text = (miktarPara2 - fiyat).ToString ();
+						PlayerPrefs.SetInt ("Miktar_Para", miktarPara - fiyat);
+						lbl_paraMiktari_aracSecim.text = (miktarPara - fiyat).ToString ();
 
-						yukseltilecekDeger = onceki_degisken + 1;
+						yukseltilecekDeger = oncekiSeviye + 1;
 
 						PlayerPrefs.SetInt ("ozellik_guc_" + aracIsmi, yukseltilecekDeger);
-						sld_arac_guc.value = (float)yukseltilecekDeger / 6f;
+						sld_arac_guc.value = yukseltilecekDeger / 6f;
 
-						if (onceki_degisken == 5) {
+						if (oncekiSeviye == 5) {
 							lbl_ozArttir_guc.text = " ";
 						} else {
 							lbl_ozArttir_guc.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger - 1))).ToString ();
@@ -1083,24 +1083,24 @@ public class Kod_AnasahneGui : MonoBehaviour {
 			int yukseltilecekDeger = 1;
 
 			string aracIsmi = ekrandakiArac.GetComponent<VehicleParent> ().arabaIsmi;
-			int onceki_degisken = PlayerPrefs.GetInt ("ozellik_donus_" + aracIsmi, yukseltilecekDeger);
+			int oncekiSeviye = PlayerPrefs.GetInt ("ozellik_donus_" + aracIsmi, yukseltilecekDeger);
 
-			if (onceki_degisken <= 5) {
+			if (oncekiSeviye <= 5) {
 				if (PlayerPrefs.GetInt ("TumArabalarSatinAlindiMi", 0) == 1 || PlayerPrefs.GetInt ("AlindiMi_" + aracIsmi, 0) == 1) {
 
-					int fiyat = (int)(500f * Mathf.Pow (2, (onceki_degisken - 1)));
-					int miktarPara2 = PlayerPrefs.GetInt ("Miktar_Para");
+					int fiyat = (int)(500f * Mathf.Pow (2, (oncekiSeviye - 1)));
+					int miktarPara = PlayerPrefs.GetInt ("Miktar_Para");
 
-					if (fiyat <= miktarPara2) {
-						PlayerPrefs.SetInt ("Miktar_Para", miktarPara2 - fiyat);
-						lbl_paraMiktari_aracSecim.text = (miktarPara2 - fiyat).ToString ();
+					if (fiyat <= miktarPara) {
+						PlayerPrefs.SetInt ("Miktar_Para", miktarPara - fiyat);
+						lbl_paraMiktari_aracSecim.text = (miktarPara - fiyat).ToString ();
 
-						yukseltilecekDeger = onceki_degisken + 1;
+						yukseltilecekDeger = oncekiSeviye + 1;
 
 						PlayerPrefs.SetInt ("ozellik_donus_" + aracIsmi, yukseltilecekDeger);
-						sld_arac_donus.value = (float)yukseltilecekDeger / 6f;
+						sld_arac_donus.value = yukseltilecekDeger / 6f;
 
-						if (onceki_degisken == 5) {
+						if (oncekiSeviye == 5) {
 							lbl_ozArttir_donus.text = " ";
 						} else {
 							lbl_ozArttir_donus.text = "-" + (500f * Mathf.Pow (2, (yukseltilecekDeger - 1))).ToString ();
@@ -1173,12 +1173,12 @@ public class Kod_AnasahneGui : MonoBehaviour {
 				// Back from vehicle choice returns to where the player came from: the free-mode
 				// list, or the zoomed race map with its info shown again.
 				if (aracSecmeyeSerbesttenGelindiMi) {
-					aracSabitlemeNoktasi.gameObject.SetActive (false);
+					aracSabitlemeNoktasi.SetActive (false);
 					gidilecekPanel = Panel_SerbestTuruSecim;
 					NGUITools.SetActive (aracSecim_OzellikAna, true);
 				} else {
 
-					aracSabitlemeNoktasi.gameObject.SetActive (false);
+					aracSabitlemeNoktasi.SetActive (false);
 					NGUITools.SetActive (altMenuButonlari, false);
 					haritayaYaklasildiMi = true;
 					NGUITools.SetActive (Panel_HaritaYaklasma, true);
@@ -1236,7 +1236,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 		// records that the choice screen is open.
 		PlayerPrefs.SetInt ("arabaSecimEkraniAktifMi", 1);
 		Camera.main.orthographicSize = 4;
-		aracSabitlemeNoktasi.gameObject.SetActive (true);
+		aracSabitlemeNoktasi.SetActive (true);
 		lbl_paraMiktari_aracSecim.text = PlayerPrefs.GetInt ("Miktar_Para",0).ToString();
 			if (helikopterleMiYarisilacak) {
 				// The first grandchild of the mount point gets the stand material for cars or
@@ -1295,7 +1295,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 
 			// The preview is created at the mount point and parented to it, so moving or hiding
 			// the mount also moves or hides the vehicle.
-			ekrandakiArac = Instantiate (secilen_AracListesi [ekrandakiAracinIndeksi], aracSabitlemeNoktasi.transform.position, aracSabitlemeNoktasi.gameObject.transform.rotation);
+			ekrandakiArac = Instantiate (secilen_AracListesi [ekrandakiAracinIndeksi], aracSabitlemeNoktasi.transform.position, aracSabitlemeNoktasi.transform.rotation);
 			ekrandakiArac.transform.parent = aracSabitlemeNoktasi.transform;
 
 			// The shown index is saved separately for cars and helicopters so each list reopens on
@@ -1321,7 +1321,7 @@ public class Kod_AnasahneGui : MonoBehaviour {
 			int donusSeviyesi = PlayerPrefs.GetInt ("ozellik_donus_" + kod_anaAracScripti.arabaIsmi, 1);
 
 			// Sliders map levels 1..6 onto 1/6..1, the same scale the upgrade buttons write.
-			sld_arac_hiz.value = (float)hizSeviyesi / 6f;
+			sld_arac_hiz.value = hizSeviyesi / 6f;
 			// Level 6 has no further price, so the label is blanked; below 6 it shows the cost of
 			// the next step, 500 * 2^(level - 1).
 			if (hizSeviyesi < 6) {
@@ -1330,14 +1330,14 @@ public class Kod_AnasahneGui : MonoBehaviour {
 				lbl_ozArttir_hiz.text = " ";
 			}
 
-			sld_arac_guc.value = (float)gucSeviyesi / 6f;
+			sld_arac_guc.value = gucSeviyesi / 6f;
 			if (gucSeviyesi < 6) {
 				lbl_ozArttir_guc.text = "-" + (500f * Mathf.Pow (2, (gucSeviyesi - 1))).ToString ();
 			} else {
 				lbl_ozArttir_guc.text = " ";
 			}
 
-			sld_arac_donus.value = (float)donusSeviyesi / 6f;
+			sld_arac_donus.value = donusSeviyesi / 6f;
 			if (donusSeviyesi < 6) {
 				lbl_ozArttir_donus.text = "-" + (500f * Mathf.Pow (2, (donusSeviyesi - 1))).ToString ();
 			} else {
