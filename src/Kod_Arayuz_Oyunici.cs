@@ -255,7 +255,7 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 					// The gear fill is the engine's target pitch divided by its pitch range.
 					// VitesYukseltmeSonucMesaji later reads this value to judge the shift timing.
 					vitesDolumSlider.value = engine.targetPitch / (engine.maxPitch - engine.minPitch);
-					if((bool)gearbox)
+					if(gearbox)
 					{
 						// Gear indices map as 0 = R, 1 = N, and any n from 2 up shows n-1. For
 						// example, currentGear 3 shows "2".
@@ -482,20 +482,20 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 				NGUITools.SetActive(panel_Sayac,false);
 				
 				//Kazanýlan Puan ve miktarý  ekranda gösteriyoruz
-				int suresiolanSureliMerkez_Puan = kod_Araba_GercekveYapay.arabaPuani + (Mathf.RoundToInt(kalanSure) * kalanSureCarpani);
-				suresiolanSureliMerkez_Puan *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
-				PlayerPrefs.SetInt("Miktar_Puan",PlayerPrefs.GetInt("Miktar_Puan",0) + suresiolanSureliMerkez_Puan);
-				lbl_puan.text = suresiolanSureliMerkez_Puan.ToString();
+				int sureliPuan = kod_Araba_GercekveYapay.arabaPuani + (Mathf.RoundToInt(kalanSure) * kalanSureCarpani);
+				sureliPuan *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
+				PlayerPrefs.SetInt("Miktar_Puan",PlayerPrefs.GetInt("Miktar_Puan",0) + sureliPuan);
+				lbl_puan.text = sureliPuan.ToString();
 				
-				int suresiolanSureliMerkez_Para = 0;
+				int sureliPara = 0;
 				//Eðer oyunu kazandýysak verilen parayý göstereceðiz eðer kazanamadýysak 0 göstereceðiz
 				if(kod_OyunMerkezi.oyunuKazandikMi)
 				{
-					suresiolanSureliMerkez_Para = kod_Araba_GercekveYapay.arabaParasi + (PlayerPrefs.GetInt("Secilen_bolumOdulu"));
-					suresiolanSureliMerkez_Para *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
-					PlayerPrefs.SetInt("Miktar_Para",PlayerPrefs.GetInt("Miktar_Para",0) + suresiolanSureliMerkez_Para);
+					sureliPara = kod_Araba_GercekveYapay.arabaParasi + (PlayerPrefs.GetInt("Secilen_bolumOdulu"));
+					sureliPara *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
+					PlayerPrefs.SetInt("Miktar_Para",PlayerPrefs.GetInt("Miktar_Para",0) + sureliPara);
 				}
-				lbl_para.text = suresiolanSureliMerkez_Para.ToString();
+				lbl_para.text = sureliPara.ToString();
 
 				NGUITools.SetActive(panel_BittiPuanlama,true);
 				NGUITools.SetActive(panel_BittiButonlari,true);
@@ -516,20 +516,20 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 				legacRadar.enabled = false;
 
 				//Kazanýlan Puan ve miktarý  ekranda gösteriyoruz
-				int vckPuan = kod_Araba_GercekveYapay.arabaPuani + (Mathf.RoundToInt(kalanSure) * kalanSureCarpani);
-				vckPuan *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
-				PlayerPrefs.SetInt("Miktar_Puan",PlayerPrefs.GetInt("Miktar_Puan",0) + vckPuan);
-				lbl_puan.text = vckPuan.ToString();
+				int binaBulmaPuani = kod_Araba_GercekveYapay.arabaPuani + (Mathf.RoundToInt(kalanSure) * kalanSureCarpani);
+				binaBulmaPuani *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
+				PlayerPrefs.SetInt("Miktar_Puan",PlayerPrefs.GetInt("Miktar_Puan",0) + binaBulmaPuani);
+				lbl_puan.text = binaBulmaPuani.ToString();
 				
-				int vckPara = 0;
+				int binaBulmaPara = 0;
 				//Eðer oyunu kazandýysak verilen parayý göstereceðiz eðer kazanamadýysak 0 göstereceðiz
 				if(kod_OyunMerkezi.oyunuKazandikMi)
 				{
-					vckPara = kod_Araba_GercekveYapay.arabaParasi +  (PlayerPrefs.GetInt("Secilen_bolumOdulu"));
-					vckPara *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
-					PlayerPrefs.SetInt("Miktar_Para",PlayerPrefs.GetInt("Miktar_Para",0) + vckPara);
+					binaBulmaPara = kod_Araba_GercekveYapay.arabaParasi +  (PlayerPrefs.GetInt("Secilen_bolumOdulu"));
+					binaBulmaPara *=  PlayerPrefs.GetInt("2xSatinAlindiMi",0) == 1? 2: 1;
+					PlayerPrefs.SetInt("Miktar_Para",PlayerPrefs.GetInt("Miktar_Para",0) + binaBulmaPara);
 				}
-				lbl_para.text = vckPara.ToString();
+				lbl_para.text = binaBulmaPara.ToString();
 				
 				NGUITools.SetActive(panel_BittiPuanlama,true);
 				NGUITools.SetActive(panel_BittiButonlari,true);
@@ -779,7 +779,7 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 		// The gear label starts at "1", which in the gearbox index means currentGear 2.
 		kod_Araba_GercekveYapay.VitesDegistirilebilirMi = true;
 		//0=R 1=N 2=1 3=2 4=3 5=4 6=5 
-		if((bool)gearbox)
+		if(gearbox)
 		{
 			lbl_vitesSimdiki.text = "1";
 		}
@@ -882,7 +882,7 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 		gearbox.Shift(-1);
 
 		//0=R 1=N 2=1 3=2 4=3 5=4 6=5 
-		if((bool)gearbox)
+		if(gearbox)
 		{
 			lbl_vitesSimdiki.text = (gearbox.currentGear == 0) ? "R" : (gearbox.currentGear == 1) ? "N" :(gearbox.currentGear-1).ToString();
 		}
@@ -1153,8 +1153,7 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 	//Ekrandaki sýralama listesini arabalarýn isimleriyle dolduruyoruz
 	public void SiralamaListesiDuzenle()
 	{
-		List<Transform> siraDegiskeni = new List<Transform>();
-		siraDegiskeni = kod_OyunMerkezi.olusturulanTumArabalarListesi;
+		List<Transform> siraDegiskeni = kod_OyunMerkezi.olusturulanTumArabalarListesi;
 		for (int i = 0; i < siraDegiskeni.Count; i ++)
 		{
 			// lblListeSiralama needs at least as many labels as there are cars, and each car needs
@@ -1168,7 +1167,7 @@ public class Kod_Arayuz_Oyunici : MonoBehaviour {
 	{
 		// Each warning resets the label to the centre at full opacity. It then drifts 100 units up
 		// and fades over 2 s, and its text is cleared after 1 s.
-		panel_OrtaUyari.transform.localPosition = new Vector3(0,0,0);
+		panel_OrtaUyari.transform.localPosition = Vector3.zero;
 		lbl_ortaUyari.alpha = 1;
 		// Colour codes are 0 = green, 1 = red and 2 = blue. Any other value keeps the previous
 		// colour.
