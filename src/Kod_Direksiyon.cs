@@ -7,7 +7,7 @@ using UnityEngine;
 public class Kod_Direksiyon: MonoBehaviour
 {
 	public float maksimumDonusAcisi = 500f;
-	public UnityEngine.Vector2 deltaPivot = UnityEngine.Vector2.zero;
+	public Vector2 deltaPivot = Vector2.zero;
 	public float direksiyonDuzelmeHizi = 200f;
 	
 	public Texture2D direksiyonTexture;
@@ -28,33 +28,33 @@ public class Kod_Direksiyon: MonoBehaviour
 		kod_Araba_GercekveYapay=GameObject.FindGameObjectWithTag("oyuncu").GetComponent<VehicleParent>();
 		direksiyonResim=GetComponent<UISprite>();
 		direksiyonTutuluyor = false;
-		direksiyonMerkez=(Vector2)(direksiyonResim.worldCenter);
+		direksiyonMerkez=direksiyonResim.worldCenter;
 		direksiyonEgim = 0f;
 	}
 	
 	
 	void Update()
 	{
-		float egitim_x=0;
+		float yeniEgim=0;
 		if (direksiyonTutuluyor)
 		{
 			if (fareIleKullaniliyorMu == true)
 			{
-				Vector2 pozisyon = (Vector2)Input.mousePosition;
+				Vector2 pozisyon = Input.mousePosition;
 				// The angle from straight up is unsigned (0 to 180), so the side of the centre
 				// decides whether the change turns left or right.
-				egitim_x = UnityEngine.Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
+				yeniEgim = Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
 				// Points within 20 px (mouse) or 10 px (touch) of the centre are ignored, because
 				// the angle jumps wildly there.
 				if (Vector2.Distance(pozisyon, direksiyonMerkez) > 20f)
 				{
 					if (pozisyon.x > direksiyonMerkez.x)
 					{
-						direksiyonEgim -= (egitim_x - direksiyonEskiEgim);
+						direksiyonEgim -= (yeniEgim - direksiyonEskiEgim);
 					}
 					else
 					{
-						direksiyonEgim += (egitim_x - direksiyonEskiEgim);
+						direksiyonEgim += (yeniEgim - direksiyonEskiEgim);
 					}
 				}
 				
@@ -63,24 +63,24 @@ public class Kod_Direksiyon: MonoBehaviour
 			{
 				// If the tracked finger is not in the touches list, the position stays at zero.
 				Vector2 pozisyon=new Vector2();
-				foreach (Touch dokunma in UnityEngine.Input.touches)
+				foreach (Touch dokunma in Input.touches)
 				{
 					if (dokunma.fingerId == parmakId)
 					{
 						pozisyon = dokunma.position;
 					}
 				}
-				egitim_x = Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
+				yeniEgim = Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
 				
 				if (Vector2.Distance(pozisyon, direksiyonMerkez) > 10f)
 				{
 					if (pozisyon.x > direksiyonMerkez.x)
 					{
-						direksiyonEgim -= (egitim_x - direksiyonEskiEgim);
+						direksiyonEgim -= (yeniEgim - direksiyonEskiEgim);
 					}
 					else
 					{
-						direksiyonEgim += (egitim_x - direksiyonEskiEgim);
+						direksiyonEgim += (yeniEgim - direksiyonEskiEgim);
 					}
 				}
 				
@@ -88,7 +88,7 @@ public class Kod_Direksiyon: MonoBehaviour
 			direksiyonEgim = Mathf.Clamp(direksiyonEgim, -maksimumDonusAcisi, maksimumDonusAcisi);
 			// The per-frame change is the difference from the previous angle, so this must be
 			// stored after the tilt is updated.
-			direksiyonEskiEgim = egitim_x;
+			direksiyonEskiEgim = yeniEgim;
 		}
 		else if (false == Mathf.Approximately(0f, direksiyonEgim))
 		{
@@ -128,19 +128,19 @@ public class Kod_Direksiyon: MonoBehaviour
 		{
 			if (true == fareIleKullaniliyorMu)
 			{
-				Vector2 pozisyon = (Vector2)Input.mousePosition;
-				direksiyonEskiEgim = UnityEngine.Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
+				Vector2 pozisyon = Input.mousePosition;
+				direksiyonEskiEgim = Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
 			}
 			else
 			{
 				parmakId = UICamera.currentTouchID;
 				Vector2 pozisyon = new Vector2();
-				foreach (Touch dokunma in UnityEngine.Input.touches)
+				foreach (Touch dokunma in Input.touches)
 				{
 					if (dokunma.fingerId == parmakId)
 					{
 						pozisyon = dokunma.position;
-						direksiyonEskiEgim = UnityEngine.Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
+						direksiyonEskiEgim = Vector2.Angle(Vector2.up, pozisyon - direksiyonMerkez);
 					}
 				}
 			}
