@@ -18,7 +18,6 @@ public class Kod_Helikopter : MonoBehaviour {
 	public int helikopterFiyati;
 	public string helikopterIsmi;
 	public bool balonMuBu=false;
-	private float geciciDeger;
 	private float degerMT;
 	
 	void Awake()
@@ -28,7 +27,7 @@ public class Kod_Helikopter : MonoBehaviour {
 		if(PlayerPrefs.GetInt("arabaSecimEkraniAktifMi")==1)
 		{
 			GetComponent<Rigidbody>().useGravity=false;
-			gameObject.GetComponent<Kod_Helikopter>().enabled=false;
+			enabled=false;
 		}
 	}
 	// Use this for initialization
@@ -38,7 +37,7 @@ public class Kod_Helikopter : MonoBehaviour {
 		sl_HelikopterDikey=GameObject.FindGameObjectWithTag("heliDikey").GetComponent<UISlider>();
 		sl_HelikopterYatay=GameObject.FindGameObjectWithTag("heliYatay").GetComponent<UISlider>();
 		
-		GetComponent<Rigidbody> ().centerOfMass=transform.Find("Center_of_mass").transform.localPosition;
+		GetComponent<Rigidbody> ().centerOfMass=transform.Find("Center_of_mass").localPosition;
 		dogdugumYer=transform.position;
 		if(balonMuBu)
 		{
@@ -70,7 +69,7 @@ public class Kod_Helikopter : MonoBehaviour {
 			}
 			else
 			{
-				hizVektoru=new Vector3(0,0,0);
+				hizVektoru=Vector3.zero;
 			}
 
 			// Only positive slider values apply force, and Guc_Ileri acts only for a balloon.
@@ -93,9 +92,7 @@ public class Kod_Helikopter : MonoBehaviour {
 				}
 				else
 				{
-					
-					geciciDeger=1-solaSagaDegeri;
-					Guc_Sola(geciciDeger);
+					Guc_Sola(1-solaSagaDegeri);
 				}
 			}
 			if(kod_Arayuz_Oyunici.helikopterGazslider.value!=0)
@@ -115,8 +112,8 @@ public class Kod_Helikopter : MonoBehaviour {
 	void Guc_Yukari(float force){
 		// The local up direction converted back to local space is (0,1,0), so the relative force
 		// pushes along the body's up axis.
-		Vector3 worldVelocity = transform.worldToLocalMatrix.MultiplyVector (transform.up);
-		GetComponent<Rigidbody>().AddRelativeForce(worldVelocity * force);
+		Vector3 yerelYon = transform.worldToLocalMatrix.MultiplyVector (transform.up);
+		GetComponent<Rigidbody>().AddRelativeForce(yerelYon * force);
 	}
 	
 	void Guc_Ileri(float force){
@@ -124,8 +121,8 @@ public class Kod_Helikopter : MonoBehaviour {
 
 		if(balonMuBu==true)
 		{
-			Vector3 worldVelocity = transform.worldToLocalMatrix.MultiplyVector (transform.forward);
-			GetComponent<Rigidbody>().AddRelativeForce(worldVelocity * force*400);
+			Vector3 yerelYon = transform.worldToLocalMatrix.MultiplyVector (transform.forward);
+			GetComponent<Rigidbody>().AddRelativeForce(yerelYon * force*400);
 		}
 		
 	}
@@ -134,26 +131,26 @@ public class Kod_Helikopter : MonoBehaviour {
 
 		if(balonMuBu==true)
 		{
-			Vector3 worldVelocity = transform.worldToLocalMatrix.MultiplyVector (transform.forward);
-			GetComponent<Rigidbody>().AddRelativeForce(-worldVelocity * force);
+			Vector3 yerelYon = transform.worldToLocalMatrix.MultiplyVector (transform.forward);
+			GetComponent<Rigidbody>().AddRelativeForce(-yerelYon * force);
 		}
 		else
 		{
-			Vector3 worldVelocity = transform.worldToLocalMatrix.MultiplyVector (transform.right);
-			GetComponent<Rigidbody>().AddRelativeTorque(-worldVelocity * force);
+			Vector3 yerelYon = transform.worldToLocalMatrix.MultiplyVector (transform.right);
+			GetComponent<Rigidbody>().AddRelativeTorque(-yerelYon * force);
 		}
 		
 	}
 	
 	void Guc_Sola(float force){
-		Vector3 worldVelocity = transform.worldToLocalMatrix.MultiplyVector (transform.up);
-		GetComponent<Rigidbody>().AddRelativeTorque(-worldVelocity * force );
+		Vector3 yerelYon = transform.worldToLocalMatrix.MultiplyVector (transform.up);
+		GetComponent<Rigidbody>().AddRelativeTorque(-yerelYon * force );
 		
 	}
 	
 	void Guc_Saga(float force){
-		Vector3 worldVelocity = transform.worldToLocalMatrix.MultiplyVector (transform.up);
-		GetComponent<Rigidbody>().AddRelativeTorque(worldVelocity * force );
+		Vector3 yerelYon = transform.worldToLocalMatrix.MultiplyVector (transform.up);
+		GetComponent<Rigidbody>().AddRelativeTorque(yerelYon * force );
 		
 	}
 	
