@@ -78,8 +78,8 @@ public class Kod_Kamera : MonoBehaviour {
 	/// <summary>
 	/// Overlapping calls end nitro when the first timer finishes.
 	/// </summary>
-	public void KameraNitroEfekti(float saniyee){
-		StartCoroutine(NitroEfekti(saniyee));
+	public void KameraNitroEfekti(float saniye){
+		StartCoroutine(NitroEfekti(saniye));
 	}
 
 	IEnumerator NitroEfekti(float suresi){

@@ -84,8 +84,7 @@ public class Kod_anaSahne_kontrolcu : MonoBehaviour {
 				string[] yarisTurIsimleri = {"TurAtma" , "Sureli", "Vitesli", "Kaydirma" ,"BinaBulma"};
 			
 				// Five race types with ten levels each give 50 button flags and 50 passed flags.
-				// The bound 5 must match yarisTurIsimleri.
-				for(int i=0; i<5; i++)
+				for(int i=0; i<yarisTurIsimleri.Length; i++)
 				{
 					for(int j=1; j<=10; j++)
 					{
