@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-/// <summary>The menu scene, AnaSahne (JOBS.md 1 to 8).</summary>
+/// <summary>The menu scene, AnaSahne.</summary>
 public class MenuTestleri : SahneTesti
 {
 

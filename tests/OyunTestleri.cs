@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>The game scene, Oyun, reached from the menu as a player goes (JOBS.md 9 to 22).</summary>
+/// <summary>The game scene, Oyun, reached from the menu as a player goes.</summary>
 public class OyunTestleri : SahneTesti
 {
 	static Kod_OyunMerkezi Merkez => GameObject.FindGameObjectWithTag ("OyunMerkezi").GetComponent<Kod_OyunMerkezi> ();
